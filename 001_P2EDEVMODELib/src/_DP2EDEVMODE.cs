@@ -23,7 +23,7 @@ namespace P2EDEVMODELib
         /// </summary>
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        int LoadQuateVioDEVMODE([MarshalAs(UnmanagedType.BStr)] string PrinterName);
+        int LoadBlackIceDEVMODE([MarshalAs(UnmanagedType.BStr)] string PrinterName);
 
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -36,11 +36,11 @@ namespace P2EDEVMODELib
 
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void ReleaseQuateVioDEVMODE(int pQuateVioDEVMODE);
+        void ReleaseBlackIceDEVMODE(int pQuateVioDEVMODE);
 
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        sbyte SaveQuateVioDEVMODE([MarshalAs(UnmanagedType.BStr)] string PrinterName, int pQuateVioDEVMODE);
+        sbyte SaveBlackIceDEVMODE([MarshalAs(UnmanagedType.BStr)] string PrinterName, int pQuateVioDEVMODE);
 
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -541,7 +541,7 @@ namespace P2EDEVMODELib
 
         [DispId(128)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        int QuateVioGetLastError();
+        int BlackIceGetLastError();
 
         [DispId(129)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -559,7 +559,7 @@ namespace P2EDEVMODELib
 
         [DispId(132)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        sbyte SaveDefaultQuateVioDEVMODE([MarshalAs(UnmanagedType.BStr)] string PrinterName, int pQuateVioDEVMODE);
+        sbyte SaveDefaultBlackIceDEVMODE([MarshalAs(UnmanagedType.BStr)] string PrinterName, int pQuateVioDEVMODE);
 
         [DispId(133)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
