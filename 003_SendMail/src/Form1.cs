@@ -32,6 +32,17 @@ namespace SendMail
 		public const string MSG_CAPTION = "Print2Email";
 
 		/// <summary>
+		/// FLASHWINFO.dwFlags values of FlashWindowEx that MsgDlg.FlashWindow combines.
+		/// </summary>
+		public enum FLASH : uint
+		{
+			FLASHW_TRAY = 2,
+			FLASHW_ALL = 3,
+			FLASHW_TIMER = 4,
+			FLASHW_TIMERNOFG = 12
+		}
+
+		/// <summary>
 		/// Static so that the static TraceLog can read it. It stays false until ReadLogConfig runs,
 		/// so tracing before that call is silently dropped.
 		/// </summary>

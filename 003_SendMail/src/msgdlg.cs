@@ -100,9 +100,19 @@ namespace SendMail
             Form1.TraceLog("MsgDlg: Create finished");
         }
 
-        public MsgDlg(string szMSG, string szCaption, int iDlgType, string szRegValue, bool bCheckBox)
+        /// <summary>
+        /// A timed box (pTimed) closes itself a few seconds after it is shown.
+        /// </summary>
+        public MsgDlg(string szMSG, string szCaption, int iDlgType, string szRegValue, bool bCheckBox = false, bool pTimed = false)
         {
             Create(szMSG, szCaption, iDlgType, szRegValue, bCheckBox);
+            if (pTimed)
+            {
+                Timer timer = new Timer(components);
+                timer.Interval = 3000;
+                timer.Tick += delegate { timer.Stop(); Close(); };
+                Shown += delegate { timer.Start(); };
+            }
         }
 
         public MsgDlg(string szMSG, string szCaption, int iDlgType, string szRegValue)
