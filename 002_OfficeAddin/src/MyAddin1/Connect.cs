@@ -183,6 +183,34 @@ namespace MyAddin1
 		//
 
 		/// <summary>
+		///		Implements the OnConnection method of the IDTExtensibility2 interface.
+		///		Receives notification that the Add-in is being loaded: keeps the host application,
+		///		makes or reuses the toolbar and its three buttons.
+		/// </summary>
+		public void OnConnection(object application, Extensibility.ext_ConnectMode connectMode, object addInInst, ref Array custom)
+		{
+			SetApplicationFields(application);
+			if (wordApp != null)
+			{
+				toolBar = AddWordToolbar(wordApp, CmdBarName);
+			}
+			else if (excelApp != null)
+			{
+				toolBar = AddExcelToolbar(excelApp, CmdBarName);
+			}
+			else if (powerPointApp != null)
+			{
+				toolBar = AddPowerPointToolbar(powerPointApp, CmdBarName);
+			}
+			toolbarBtns[PrintBtnIndx] = MakeANewButton(toolBar, MsoButtonStyle.msoButtonIconAndCaption, PrintBtnCaption, PrintBtnTooltip,
+				Properties.Resources.ImgOutputDir, Properties.Resources.MaskOutputDir, 0, btnPrint_Click);
+			toolbarBtns[PrnSettingsBtnIndx] = MakeANewButton(toolBar, MsoButtonStyle.msoButtonIconAndCaption, PrnSettingsBtnCaption, PrnSettingsBtnTooltip,
+				Properties.Resources.ImgPrnSettings, Properties.Resources.MaskPrnSettings, 0, btnPrnSettings_Click);
+			toolbarBtns[StartBtnIndx] = MakeANewButton(toolBar, MsoButtonStyle.msoButtonIconAndCaption, StartBtnCaption, StartBtnTooltip,
+				Properties.Resources.ImgStart, Properties.Resources.MaskStart, 0, btnStart_Click);
+		}
+
+		/// <summary>
 		///		Implements the OnDisconnection method of the IDTExtensibility2 interface.
 		///		Receives notification that the Add-in is being unloaded.
 		/// </summary>
