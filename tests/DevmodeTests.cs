@@ -1,0 +1,29 @@
+using P2EDEVMODELib;
+using Xunit;
+
+public class DevmodeTests
+{
+    [Fact]
+    public void L1_SavedSettingsAreLoadedAgain_UnknownPrinterHasNone()
+    {
+        P2EDEVMODE devmode = new P2EDEVMODE();
+        int handle = devmode.LoadBlackIceDEVMODE("Print2Email");
+        Assert.NotEqual(0, handle);
+        devmode.SetFileFormat(25, handle);
+        devmode.SetColorDepth(2, handle);
+        devmode.DisableStartApplication(handle);
+        Assert.NotEqual(0, devmode.SaveBlackIceDEVMODE("Print2Email", handle));
+        devmode.ReleaseBlackIceDEVMODE(handle);
+
+        handle = devmode.LoadBlackIceDEVMODE("Print2Email");
+        Assert.Equal(25, devmode.GetFileFormat(handle));
+        Assert.Equal(2, devmode.GetColorDepth(handle));
+        Assert.Equal(0, devmode.IsStartApplicationEnabled(handle));
+        devmode.EnableStartApplication(handle);
+        Assert.NotEqual(0, devmode.IsStartApplicationEnabled(handle));
+        devmode.ReleaseBlackIceDEVMODE(handle);
+
+        Assert.Equal(0, devmode.LoadBlackIceDEVMODE("NoSuchPrinter"));
+        Assert.Equal(0, devmode.LoadBlackIceDEVMODE(""));
+    }
+}
