@@ -408,13 +408,16 @@ namespace SendMail
 			MailMessage mailMessage = (MailMessage)e.UserState;
 			string subject = mailMessage.Subject;
 			m_ProgressDlg.Close();
-			if (e.Cancelled)
+			// SendMailWithUI disabled the form for the send; Mono ignores Close() on a disabled form.
+			base.Enabled = true;
+			// Mono's SmtpClient never reports Cancelled, so the progress window's Cancel counts too.
+			if (e.Cancelled || m_ProgressDlg.DialogResult == DialogResult.Cancel)
 			{
 				string pText = "The email sending has been cancelled.";
 				MsgDlg msgDlg = new MsgDlg(pText, "Print2Email", 0, "SendMail Display cancel dialog");
 				msgDlg.ShowDlg(this);
-				Close();
 				writeAuditLog("Canceled", mailMessage);
+				Close();
 				return;
 			}
 			else if (e.Error != null)

@@ -6,8 +6,9 @@ using System.Windows.Forms;
 namespace SendMail
 {
 	/// <summary>
-	/// Progress window of a send. m_Client is set before Show(); Cancel asks the client to stop,
-	/// and client_SendCompleted then takes its cancel branch and closes this window.
+	/// Progress window of a send. m_Client is set before Show(); Cancel sets DialogResult to Cancel
+	/// and asks the client to stop, and client_SendCompleted then takes its cancel branch and closes
+	/// this window.
 	/// </summary>
 	public class ProgressBar : Form
 	{
@@ -48,6 +49,7 @@ namespace SendMail
 		private void btnCancel_Click(object sender, EventArgs e)
 		{
 			btnCancel.Enabled = false;
+			DialogResult = DialogResult.Cancel;
 			m_Client.SendAsyncCancel();
 		}
 	}
