@@ -106,11 +106,12 @@ public class SendMailTests : IClassFixture<SmtpServer>
         return File.Exists(audit) ? File.ReadAllLines(audit).Select(row => row.Substring(row.IndexOf(',') + 1)).ToArray() : new string[0];
     }
 
-    /// <summary>Runs SendMail as the main program does, through its stand-in; true when SendMail signalled its event.</summary>
+    /// <summary>Runs SendMail as a user does, through the main program's stand-in as the entry assembly; true when SendMail
+    /// signalled its event.</summary>
     static bool Run(string ini, Action<Form> answer)
     {
         int code = -1;
-        Ui.Run(() => code = Prn2Eml.Program.Main(new[] { ini }), answer);
+        Ui.Run(() => code = AppDomain.CurrentDomain.ExecuteAssembly(typeof(Prn2Eml.Program).Assembly.Location, new[] { ini }), answer);
         return code == 0;
     }
 
@@ -236,13 +237,16 @@ public class SendMailTests : IClassFixture<SmtpServer>
             }
         }) { IsBackground = true }.Start();
         string said = null;
+        bool cancelShowsWhole = false;
         Run(Ini(), form =>
         {
             if (form is Form1)
                 Click(form, "btnSend");
             else if (form is SendMail.ProgressBar)
             {
-                Ui.Find<Button>(form, "btnCancel").PerformClick();
+                Button cancel = Ui.Find<Button>(form, "btnCancel");
+                cancelShowsWhole = cancel.Bottom <= form.ClientSize.Height;
+                cancel.PerformClick();
                 cancelled.Set();
             }
             else if (form is MsgDlg)
@@ -252,6 +256,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
             }
         });
         listener.Stop();
+        Assert.True(cancelShowsWhole);
         Assert.Equal("The email sending has been cancelled.", said);
         Assert.StartsWith("\"Canceled\"", Assert.Single(Audit()));
     }
@@ -269,12 +274,13 @@ public class SendMailTests : IClassFixture<SmtpServer>
     {
         bool[] checks = null;
         int fromMenu = -1;
-        string about = null;
+        string[] about = null;
         Run(Ini(), form =>
         {
             if (form is About)
             {
-                about = form.Text;
+                Label product = (Label)Ui.Get(form, "lbProduct");
+                about = new[] { form.Text, product.Text, (product.Right <= form.ClientSize.Width).ToString() };
                 form.AcceptButton.PerformClick();
                 return;
             }
@@ -288,7 +294,8 @@ public class SendMailTests : IClassFixture<SmtpServer>
         });
         Assert.Equal(2, fromMenu);
         Assert.Equal(new[] { true, false, false }, checks);
-        Assert.Equal("About SendMail", about);
+        // What a user sees: SendMail runs in the main program's process, so nothing may come from the entry assembly.
+        Assert.Equal(new[] { "About SendMail", "SendMail 1.0.0.0", "True" }, about);
     }
 
     [Fact]

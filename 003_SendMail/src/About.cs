@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace SendMail
@@ -15,10 +16,13 @@ namespace SendMail
 
 		public About()
 		{
+			// SendMail runs inside the main program's process, so Application.ProductName and
+			// ProductVersion would name the main program: read this assembly's own name and version.
+			AssemblyName assembly = typeof(About).Assembly.GetName();
 			lbProduct = new Label();
 			lbProduct.AutoSize = true;
 			lbProduct.Location = new Point(12, 20);
-			lbProduct.Text = Application.ProductName + " " + Application.ProductVersion;
+			lbProduct.Text = assembly.Name + " " + assembly.Version;
 			btnOK = new Button();
 			btnOK.DialogResult = DialogResult.OK;
 			btnOK.Location = new Point(100, 60);
@@ -32,7 +36,7 @@ namespace SendMail
 			base.MinimizeBox = false;
 			base.ShowInTaskbar = false;
 			base.StartPosition = FormStartPosition.CenterParent;
-			this.Text = "About " + Application.ProductName;
+			this.Text = "About " + assembly.Name;
 		}
 	}
 }

@@ -35,7 +35,6 @@ namespace SendMail
 			btnCancel.Name = "btnCancel";
 			btnCancel.Text = "&Cancel";
 			btnCancel.Click += new EventHandler(btnCancel_Click);
-			base.ClientSize = new Size(325, 100);
 			base.Controls.Add(lbText);
 			base.Controls.Add(bar);
 			base.Controls.Add(btnCancel);
@@ -44,6 +43,8 @@ namespace SendMail
 			base.ShowInTaskbar = false;
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Print2Email";
+			// Set after Text: with no control box, Mono gives the window a caption only once it has a text.
+			base.ClientSize = new Size(325, 100);
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)
