@@ -363,6 +363,8 @@ namespace MyAddin1
 			appInfo.UseShellExecute = false;
 			app.StartInfo = appInfo;
 			app.Start();
+			// The program runs on; only this process's handle to it is released.
+			app.Close();
 		}
 
 		/// <summary>
@@ -518,8 +520,7 @@ namespace MyAddin1
 
 		/// <summary>
 		/// Switches Word's active printer, prints the whole active document, then restores the
-		/// previous printer. If PrintOut throws, the restore is skipped and Word keeps the
-		/// Print2Email printer.
+		/// previous printer, also when PrintOut throws.
 		/// </summary>
 		private void PrintWordDocument()
 		{
@@ -544,14 +545,19 @@ namespace MyAddin1
 			object bReservedValue = Reflection.Missing.Value;
 
 			wordApp.ActivePrinter = printerName;
-			wordApp.ActiveDocument.PrintOut(ref copies, ref Pages, ref Range, ref Item,
-				ref Background, ref Append, ref PrintToFile, ref Collate,
-				ref FileName, ref ActivePrinterMacGX, ref mananualDuplexPrint,
-				ref PrintZoomColumn, ref PrintZoomRow, ref PrintZoomPaperWidth,
-				ref PrintZoomPaperHeight, ref bAutoSelectTray, ref bUnknownValue,
-				ref bReservedValue);
-
-			wordApp.ActivePrinter = prevPrinter;
+			try
+			{
+				wordApp.ActiveDocument.PrintOut(ref copies, ref Pages, ref Range, ref Item,
+					ref Background, ref Append, ref PrintToFile, ref Collate,
+					ref FileName, ref ActivePrinterMacGX, ref mananualDuplexPrint,
+					ref PrintZoomColumn, ref PrintZoomRow, ref PrintZoomPaperWidth,
+					ref PrintZoomPaperHeight, ref bAutoSelectTray, ref bUnknownValue,
+					ref bReservedValue);
+			}
+			finally
+			{
+				wordApp.ActivePrinter = prevPrinter;
+			}
 		}
 
 		/// <summary>
@@ -567,16 +573,21 @@ namespace MyAddin1
 
 		/// <summary>
 		/// Prints every slide (-1 to -1) as one copy to the Print2Email printer, then puts the
-		/// presentation's previous printer back. An exception from PrintOut skips that restore.
+		/// presentation's previous printer back, also when PrintOut throws.
 		/// </summary>
 		private void PrintPowerPointDocument()
 		{
 			String prevPrinter = powerPointApp.ActivePresentation.PrintOptions.ActivePrinter;
 
 			powerPointApp.ActivePresentation.PrintOptions.ActivePrinter = printerName;
-			powerPointApp.ActivePresentation.PrintOut(-1, -1, "", 1, MsoTriState.msoFalse);
-
-			powerPointApp.ActivePresentation.PrintOptions.ActivePrinter = prevPrinter;
+			try
+			{
+				powerPointApp.ActivePresentation.PrintOut(-1, -1, "", 1, MsoTriState.msoFalse);
+			}
+			finally
+			{
+				powerPointApp.ActivePresentation.PrintOptions.ActivePrinter = prevPrinter;
+			}
 		}
 
 		// converts Image to Com:IPictureDisp

@@ -505,7 +505,7 @@ namespace OfficeAddin
             String szAppPath;
             String szPath;
             szAppPath   = Connect.GetAppDir();
-            if(szAppPath.Length>0)
+            if(szAppPath != null && szAppPath.Length>0)
             {
                 szPath      = szAppPath + "\\PrnSettings.exe";
             }
@@ -514,12 +514,14 @@ namespace OfficeAddin
 	            MessageBox.Show(Properties.Resources.IDS_PRODUCT_REGISTRY, 
               Properties.Resources.IDS_MSGDLG_CAPTION, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 szPath      = "";
+                return;
             }
 
             Process oPrcs = new Process();
             ProcessStartInfo oPrci = new ProcessStartInfo(szPath);
             oPrci.UseShellExecute = false;
-            oPrci.Arguments = m_szPrinterName;
+            // Quoted, so a printer name with spaces stays one argument.
+            oPrci.Arguments = "\"" + m_szPrinterName + "\"";
             oPrcs.StartInfo = oPrci;
             oPrcs.Start();
             // Blocks the dialog's UI thread until the external tool exits.
