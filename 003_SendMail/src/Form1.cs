@@ -177,7 +177,7 @@ namespace SendMail
 				return false;
 			}
 			// Slots stay null for keys that are missing or empty, because the array is sized by
-			// the count rather than by the values found.
+			// the count rather than by the values found. SendMail skips those slots.
 			array = new string[privateProfileInt];
 			for (int i = 0; i < privateProfileInt; i++)
 			{
@@ -306,12 +306,20 @@ namespace SendMail
 				mailMessage = new MailMessage();
 				for (int i = 0; i < pTORecipients.Length; i++)
 				{
+					if (pTORecipients[i] == null)
+					{
+						continue;
+					}
 					mailMessage.To.Add(pTORecipients[i].Replace('(', '<').Replace(')', '>'));
 				}
 				if (pCCRecipients != null)
 				{
 					for (int j = 0; j < pCCRecipients.Length; j++)
 					{
+						if (pCCRecipients[j] == null)
+						{
+							continue;
+						}
 						mailMessage.CC.Add(pCCRecipients[j].Replace('(', '<').Replace(')', '>'));
 					}
 				}
@@ -319,6 +327,10 @@ namespace SendMail
 				{
 					for (int k = 0; k < pBCCRecipients.Length; k++)
 					{
+						if (pBCCRecipients[k] == null)
+						{
+							continue;
+						}
 						mailMessage.Bcc.Add(pBCCRecipients[k].Replace('(', '<').Replace(')', '>'));
 					}
 				}
@@ -393,6 +405,8 @@ namespace SendMail
 				TraceLog("SendMail: ERROR: SMTP error: " + ex2.Message);
 				TraceLog("SendMail return false");
 				writeAuditLog("Error: " + ex2.Message, mailMessage);
+				mailMessage.Attachments.Dispose();
+				smtpClient.Dispose();
 				return false;
 			}
 			TraceLog("SendMail finished");
@@ -417,6 +431,8 @@ namespace SendMail
 				MsgDlg msgDlg = new MsgDlg(pText, "Print2Email", 0, "SendMail Display cancel dialog");
 				msgDlg.ShowDlg(this);
 				writeAuditLog("Canceled", mailMessage);
+				mailMessage.Attachments.Dispose();
+				((SmtpClient)sender).Dispose();
 				Close();
 				return;
 			}
@@ -436,6 +452,10 @@ namespace SendMail
 				msgDlg3.ShowDlg(this);
 				writeAuditLog("Email was sent successfully", mailMessage);
 			}
+			// Releases the attached files (Mono's MailMessage.Dispose leaves them open) and the
+			// connection.
+			mailMessage.Attachments.Dispose();
+			((SmtpClient)sender).Dispose();
 			Close();
 		}
 

@@ -25,15 +25,17 @@ namespace SendMail
         public Boolean ReadCommonSettingsFromRegistry(string szPresetPath)
         {
             Form1.TraceLog("ReadCommonSettingsFromRegistry called");
+            RegistryKey KeyAudit = null;
+            RegistryKey Key = null;
             try
             {
                 Form1.TraceLog("ReadCommonSettingsFromRegistry: Open registry key: Software\\Print2Email\\");
                 // Subject comes from the base key, while the SMTP values come from the preset
                 // subkey under it.
-                RegistryKey KeyAudit = Registry.CurrentUser.OpenSubKey(PATH);
+                KeyAudit = Registry.CurrentUser.OpenSubKey(PATH);
                 // An empty preset path opens the base key itself; a missing subkey gives null and
                 // the first GetValue throws into the catch.
-                RegistryKey Key = Registry.CurrentUser.OpenSubKey(PATH + szPresetPath);
+                Key = Registry.CurrentUser.OpenSubKey(PATH + szPresetPath);
                 Form1.TraceLog("ReadCommonSettingsFromRegistry: Open registry key: Software\\Print2Email\\" + szPresetPath);
                 m_szFrom = Key.GetValue("SMTP From", "").ToString();
                 Form1.TraceLog("ReadCommonSettingsFromRegistry: From: " + m_szFrom);
@@ -60,13 +62,24 @@ namespace SendMail
                 Form1.TraceLog("ReadCommonSettingsFromRegistry: SMPT Priority: " + m_Priority.ToString());
                 m_szSubject = KeyAudit.GetValue("Subject", "").ToString();
                 Form1.TraceLog("ReadCommonSettingsFromRegistry: Subject: " + m_szSubject);
-                KeyAudit.Close();
             }
             catch
             {
                 Form1.TraceLog("ReadCommonSettingsFromRegistry: ERROR: failed to read settings from registry.");
                 Form1.TraceLog("ReadCommonSettingsFromRegistry: Return: false");
                 return false;
+            }
+            finally
+            {
+                // Both keys are closed on every path, the failed reads included.
+                if (Key != null)
+                {
+                    Key.Close();
+                }
+                if (KeyAudit != null)
+                {
+                    KeyAudit.Close();
+                }
             }
             Form1.TraceLog("ReadCommonSettingsFromRegistry finished");
             return true;
@@ -78,6 +91,7 @@ namespace SendMail
         public Boolean IsOpenForm(string INIFile)
         {
             Form1.TraceLog("IsOpenForm called");
+            RegistryKey Key = null;
             try
             {
                 Int32 iCounter = GetPrivateProfileInt("Recipients", "TO_Count", 0, INIFile);
@@ -88,7 +102,7 @@ namespace SendMail
                     return true;
                 }
                 Form1.TraceLog("IsOpenForm: Open registry key: Software\\Print2Email\\");
-                RegistryKey Key = Registry.CurrentUser.OpenSubKey(PATH);
+                Key = Registry.CurrentUser.OpenSubKey(PATH);
                 // With no default, a missing value yields null and the cast throws, so the catch
                 // returns true.
                 Int32 iOpenFromAB = (Int32)Key.GetValue("AddressBook settings SMTP");
@@ -104,6 +118,10 @@ namespace SendMail
             catch
             {
                 Form1.TraceLog("IsOpenForm: ERROR: could not read Address Book settings");
+                if (Key != null)
+                {
+                    Key.Close();
+                }
                 return true;
             }
             Form1.TraceLog("IsOpenForm finished");
