@@ -105,7 +105,7 @@ namespace MyAddin1
 		/// Same lookup-or-create rule as the Word version, applied to the Excel application held in
 		/// the field.
 		/// </summary>
-		private CommandBar AddExcelToolbar(Excel.Application word, String toolbarName)
+		private CommandBar AddExcelToolbar(Excel.Application excel, String toolbarName)
 		{
 			CommandBar cmdBar = null;
 			try
@@ -124,7 +124,7 @@ namespace MyAddin1
 		/// Same lookup-or-create rule as the Word version, applied to the PowerPoint application
 		/// held in the field.
 		/// </summary>
-		private CommandBar AddPowerPointToolbar(PowerPoint.Application word, String toolbarName)
+		private CommandBar AddPowerPointToolbar(PowerPoint.Application powerPoint, String toolbarName)
 		{
 			CommandBar cmdBar = null;
 			try
@@ -157,24 +157,24 @@ namespace MyAddin1
 			catch
 			{
 				btn = (CommandBarButton)commandBar.Controls.Add(MsoControlType.msoControlButton, Reflection.Missing.Value, Reflection.Missing.Value, Reflection.Missing.Value, Reflection.Missing.Value);
-				((CommandBarButton)btn).Caption = caption;
-				((CommandBarButton)btn).TooltipText = tooltip;
-				((CommandBarButton)btn).Style = btnStyle;
-				((CommandBarButton)btn).Tag = caption + "P2E";
+				btn.Caption = caption;
+				btn.TooltipText = tooltip;
+				btn.Style = btnStyle;
+				btn.Tag = caption + "P2E";
 				// A positive faceID selects a built-in icon. Zero or less uses the supplied bitmap
 				// and mask, which must then be non-null for the conversion to produce a picture.
 				if (faceID > 0)
 				{
-					((CommandBarButton)btn).FaceId = faceID;
+					btn.FaceId = faceID;
 				}
 				else
 				{
-					((CommandBarButton)btn).Picture = GetComImage(btnImage);
-					((CommandBarButton)btn).Mask = GetComImage(maskImage);
+					btn.Picture = GetComImage(btnImage);
+					btn.Mask = GetComImage(maskImage);
 				}
 			}
-			((CommandBarButton)btn).Click += clickHandler;
-			((CommandBarButton)btn).Enabled = true;
+			btn.Click += clickHandler;
+			btn.Enabled = true;
 			return btn;
 		}
 
@@ -214,10 +214,10 @@ namespace MyAddin1
 		///		Implements the OnDisconnection method of the IDTExtensibility2 interface.
 		///		Receives notification that the Add-in is being unloaded.
 		/// </summary>
-		/// <param custom="disconnectMode">
+		/// <param name="disconnectMode">
 		///		Describes how the Add-in is being unloaded.
 		/// </param>
-		/// <param custom="custom">
+		/// <param name="custom">
 		///		Array of parameters that are host application specific.
 		/// </param>
 		public void OnDisconnection(Extensibility.ext_DisconnectMode disconnectMode, ref Array custom)
@@ -228,7 +228,7 @@ namespace MyAddin1
 		///		Implements the OnAddInsUpdate method of the IDTExtensibility2 interface.
 		///		Receives notification when the collection of Add-ins has changed.
 		/// </summary>
-		/// <param custom="custom">
+		/// <param name="custom">
 		///		Array of parameters that are host application specific.
 		/// </param>
 		public void OnAddInsUpdate(ref Array custom)
@@ -239,7 +239,7 @@ namespace MyAddin1
 		///		Implements the OnStartupComplete method of the IDTExtensibility2 interface.
 		///		Receives notification that the host application has completed loading.
 		/// </summary>
-		/// <param custom="custom">
+		/// <param name="custom">
 		///		Array of parameters that are host application specific.
 		/// </param>
 		public void OnStartupComplete(ref Array custom)
@@ -250,7 +250,7 @@ namespace MyAddin1
 		///		Implements the OnBeginShutdown method of the IDTExtensibility2 interface.
 		///		Receives notification that the host application is being unloaded.
 		/// </summary>
-		/// <param custom="custom">
+		/// <param name="custom">
 		///		Array of parameters that are host application specific.
 		/// </param>
 		public void OnBeginShutdown(ref Array custom)
@@ -294,15 +294,13 @@ namespace MyAddin1
 		private string GetP2EPrinterName()
 		{
 			string P2EPrinterName = "";
-			String prnName;
-			String prnDriveName;
+			String prnDriverName;
 			foreach (string strPrinter in PrinterSettings.InstalledPrinters)
 			{
-				prnName = strPrinter;
 				// Printers whose details cannot be read come back with an empty driver name, so
 				// they are skipped instead of throwing.
-				prnDriveName = Connect.WinSpoolPrinterInfo.GetPrinterDriverName(prnName);
-				if (prnDriveName.IndexOf("Print2Email") != -1)
+				prnDriverName = Connect.WinSpoolPrinterInfo.GetPrinterDriverName(strPrinter);
+				if (prnDriverName.IndexOf("Print2Email") != -1)
 				{
 					P2EPrinterName = strPrinter;
 					break;
@@ -431,7 +429,7 @@ namespace MyAddin1
 			// after a successful load: the release at the end covers a cancelled dialog, an
 			// unchanged dialog and a failed save alike.
 			devmode = new P2EDEVMODE();
-			int devHandle = (int)devmode.LoadBlackIceDEVMODE(printerName);
+			int devHandle = devmode.LoadBlackIceDEVMODE(printerName);
 			// A zero handle means the settings could not be loaded, for example when printerName
 			// is empty, and there is nothing to release.
 			if (devHandle == 0)
