@@ -123,10 +123,10 @@ namespace Microsoft.Office.Interop.Word
         public Application Application;
 
         /// <summary>Prints on the application's active printer.</summary>
-        public void PrintOut(ref object copies, ref object pages, ref object range, ref object item, ref object background,
-            ref object append, ref object printToFile, ref object collate, ref object fileName, ref object activePrinterMacGX,
-            ref object manualDuplexPrint, ref object printZoomColumn, ref object printZoomRow, ref object printZoomPaperWidth,
-            ref object printZoomPaperHeight, ref object autoSelectTray, ref object unknownValue, ref object reservedValue)
+        public void PrintOut(ref object background, ref object append, ref object range, ref object outputFileName, ref object from,
+            ref object to, ref object item, ref object copies, ref object pages, ref object pageType, ref object printToFile,
+            ref object collate, ref object activePrinterMacGX, ref object manualDuplexPrint, ref object printZoomColumn,
+            ref object printZoomRow, ref object printZoomPaperWidth, ref object printZoomPaperHeight)
         {
             Application.PrintLog.Add(Name + " on " + Application.ActivePrinter);
         }

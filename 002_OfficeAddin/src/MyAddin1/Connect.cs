@@ -523,34 +523,34 @@ namespace MyAddin1
 		private void PrintWordDocument()
 		{
 			String prevPrinter = wordApp.ActivePrinter;
-			object copies = Reflection.Missing.Value;
-			object Pages = Reflection.Missing.Value;
-			object Range = Word.WdPrintOutRange.wdPrintAllDocument;
-			object Item = Reflection.Missing.Value;
 			object Background = Reflection.Missing.Value;
 			object Append = Reflection.Missing.Value;
-			object PrintToFile = Reflection.Missing.Value;
-			object Collate = 1;
-			object FileName = Reflection.Missing.Value;
-			object ActivePrinterMacGX = Word.WdPrintOutPages.wdPrintAllPages;
-			object mananualDuplexPrint = false;
+			object Range = Word.WdPrintOutRange.wdPrintAllDocument;
+			object OutputFileName = Reflection.Missing.Value;
+			object From = Reflection.Missing.Value;
+			object To = Reflection.Missing.Value;
+			object Item = Reflection.Missing.Value;
+			object Copies = 1;
+			object Pages = Reflection.Missing.Value;
+			object PageType = Word.WdPrintOutPages.wdPrintAllPages;
+			object PrintToFile = false;
+			object Collate = Reflection.Missing.Value;
+			object ActivePrinterMacGX = Reflection.Missing.Value;
+			object ManualDuplexPrint = Reflection.Missing.Value;
 			object PrintZoomColumn = Reflection.Missing.Value;
 			object PrintZoomRow = Reflection.Missing.Value;
 			object PrintZoomPaperWidth = Reflection.Missing.Value;
 			object PrintZoomPaperHeight = Reflection.Missing.Value;
-			object bAutoSelectTray = Reflection.Missing.Value;
-			object bUnknownValue = Reflection.Missing.Value;
-			object bReservedValue = Reflection.Missing.Value;
 
 			wordApp.ActivePrinter = printerName;
 			try
 			{
-				wordApp.ActiveDocument.PrintOut(ref copies, ref Pages, ref Range, ref Item,
-					ref Background, ref Append, ref PrintToFile, ref Collate,
-					ref FileName, ref ActivePrinterMacGX, ref mananualDuplexPrint,
+				wordApp.ActiveDocument.PrintOut(ref Background, ref Append, ref Range, ref OutputFileName,
+					ref From, ref To, ref Item, ref Copies,
+					ref Pages, ref PageType, ref PrintToFile,
+					ref Collate, ref ActivePrinterMacGX, ref ManualDuplexPrint,
 					ref PrintZoomColumn, ref PrintZoomRow, ref PrintZoomPaperWidth,
-					ref PrintZoomPaperHeight, ref bAutoSelectTray, ref bUnknownValue,
-					ref bReservedValue);
+					ref PrintZoomPaperHeight);
 			}
 			finally
 			{
