@@ -162,134 +162,134 @@ namespace SendMail
 		public bool SendMailWithoutUI()
 		{
 			TraceLog("SendMailWithoutUI called");
-			string[] array = null;
-			string[] array2 = null;
-			string[] array3 = null;
-			string[] array4 = null;
-			string text = "";
-			StringBuilder stringBuilder = new StringBuilder(256);
+			string[] toRecipients = null;
+			string[] ccRecipients = null;
+			string[] bccRecipients = null;
+			string[] attachments = null;
+			string body = "";
+			StringBuilder value = new StringBuilder(256);
 			// GetPrivateProfileInt returns the default 0 when the key is missing, so a missing
 			// count is treated as no recipients.
-			int privateProfileInt = GetPrivateProfileInt("Recipients", "TO_Count", 0, m_szINIFile);
-			TraceLog("SendMailWithoutUI: Recipients: TO_Count: " + privateProfileInt.ToString());
-			if (privateProfileInt == 0)
+			int count = GetPrivateProfileInt("Recipients", "TO_Count", 0, m_szINIFile);
+			TraceLog("SendMailWithoutUI: Recipients: TO_Count: " + count.ToString());
+			if (count == 0)
 			{
 				return false;
 			}
 			// Slots stay null for keys that are missing or empty, because the array is sized by
 			// the count rather than by the values found. SendMail skips those slots.
-			array = new string[privateProfileInt];
-			for (int i = 0; i < privateProfileInt; i++)
+			toRecipients = new string[count];
+			for (int i = 0; i < count; i++)
 			{
-				string text2 = "TO_Recipient_" + Convert.ToString(i + 1);
-				TraceLog("SendMailWithoutUI: Recipients: TO_Recipient: " + text2);
+				string key = "TO_Recipient_" + Convert.ToString(i + 1);
+				TraceLog("SendMailWithoutUI: Recipients: TO_Recipient: " + key);
 				// Values longer than the 256-character buffer come back truncated by
 				// GetPrivateProfileString.
-				GetPrivateProfileString("Recipients", text2, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("SendMailWithoutUI: Recipients: " + text2 + ": " + stringBuilder);
-				if (stringBuilder.Length > 0)
+				GetPrivateProfileString("Recipients", key, "", value, 256, m_szINIFile);
+				TraceLog("SendMailWithoutUI: Recipients: " + key + ": " + value);
+				if (value.Length > 0)
 				{
-					array.SetValue(stringBuilder.ToString(), i);
+					toRecipients[i] = value.ToString();
 				}
 			}
-			privateProfileInt = GetPrivateProfileInt("Recipients", "CC_Count", 0, m_szINIFile);
-			TraceLog("SendMailWithoutUI: Recipients: CC_Count: " + privateProfileInt.ToString());
+			count = GetPrivateProfileInt("Recipients", "CC_Count", 0, m_szINIFile);
+			TraceLog("SendMailWithoutUI: Recipients: CC_Count: " + count.ToString());
 			// A CC count of 0 gives null rather than an empty array. SendMail checks for null
 			// before looping over CC and BCC.
-			if (privateProfileInt > 0)
+			if (count > 0)
 			{
-				array2 = new string[privateProfileInt];
+				ccRecipients = new string[count];
 			}
 			else
 			{
-				array2 = null;
+				ccRecipients = null;
 			}
-			for (int j = 0; j < privateProfileInt; j++)
+			for (int j = 0; j < count; j++)
 			{
-				string text3 = "CC_Recipient_" + Convert.ToString(j + 1);
-				TraceLog("SendMailWithoutUI: Recipients: CC_Recipient: " + text3);
-				GetPrivateProfileString("Recipients", text3, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("SendMailWithoutUI: Recipients: " + text3 + ": " + stringBuilder);
-				if (stringBuilder.Length > 0)
+				string key = "CC_Recipient_" + Convert.ToString(j + 1);
+				TraceLog("SendMailWithoutUI: Recipients: CC_Recipient: " + key);
+				GetPrivateProfileString("Recipients", key, "", value, 256, m_szINIFile);
+				TraceLog("SendMailWithoutUI: Recipients: " + key + ": " + value);
+				if (value.Length > 0)
 				{
-					array2.SetValue(stringBuilder.ToString(), j);
+					ccRecipients[j] = value.ToString();
 				}
 			}
-			privateProfileInt = GetPrivateProfileInt("Recipients", "BCC_Count", 0, m_szINIFile);
-			TraceLog("SendMailWithoutUI: Recipients: BCC_Count: " + privateProfileInt.ToString());
-			if (privateProfileInt > 0)
+			count = GetPrivateProfileInt("Recipients", "BCC_Count", 0, m_szINIFile);
+			TraceLog("SendMailWithoutUI: Recipients: BCC_Count: " + count.ToString());
+			if (count > 0)
 			{
-				array3 = new string[privateProfileInt];
+				bccRecipients = new string[count];
 			}
 			else
 			{
-				array3 = null;
+				bccRecipients = null;
 			}
-			for (int k = 0; k < privateProfileInt; k++)
+			for (int k = 0; k < count; k++)
 			{
-				string text4 = "BCC_Recipient_" + Convert.ToString(k + 1);
-				TraceLog("SendMailWithoutUI: Recipients: BCC_Recipient: " + text4);
-				GetPrivateProfileString("Recipients", text4, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("SendMailWithoutUI: Recipients: " + text4 + ": " + stringBuilder);
-				if (stringBuilder.Length > 0)
+				string key = "BCC_Recipient_" + Convert.ToString(k + 1);
+				TraceLog("SendMailWithoutUI: Recipients: BCC_Recipient: " + key);
+				GetPrivateProfileString("Recipients", key, "", value, 256, m_szINIFile);
+				TraceLog("SendMailWithoutUI: Recipients: " + key + ": " + value);
+				if (value.Length > 0)
 				{
-					array3.SetValue(stringBuilder.ToString(), k);
+					bccRecipients[k] = value.ToString();
 				}
 			}
-			privateProfileInt = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
-			TraceLog("SendMailWithoutUI: Attachments: Count: " + privateProfileInt.ToString());
-			if (privateProfileInt == 0)
+			count = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
+			TraceLog("SendMailWithoutUI: Attachments: Count: " + count.ToString());
+			if (count == 0)
 			{
 				return false;
 			}
-			array4 = new string[privateProfileInt];
-			for (int l = 0; l < privateProfileInt; l++)
+			attachments = new string[count];
+			for (int l = 0; l < count; l++)
 			{
-				string text5 = "Att_" + Convert.ToString(l + 1);
-				TraceLog("SendMailWithoutUI: Attachments: Att: " + text5);
-				GetPrivateProfileString("Attachments", text5, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("SendMailWithoutUI: Attachments: " + text5 + ": " + stringBuilder);
+				string key = "Att_" + Convert.ToString(l + 1);
+				TraceLog("SendMailWithoutUI: Attachments: Att: " + key);
+				GetPrivateProfileString("Attachments", key, "", value, 256, m_szINIFile);
+				TraceLog("SendMailWithoutUI: Attachments: " + key + ": " + value);
 				// Only non-.TXT files become real attachments. .TXT files are appended to the body
 				// text further down, and their slot stays null. File.Exists(null) returns false,
 				// so SendMail skips those slots.
-				if (stringBuilder.Length > 0 && Path.GetExtension(stringBuilder.ToString()).ToUpper() != ".TXT")
+				if (value.Length > 0 && Path.GetExtension(value.ToString()).ToUpper() != ".TXT")
 				{
-					array4.SetValue(stringBuilder.ToString(), l);
+					attachments[l] = value.ToString();
 				}
 			}
 			// The subject gets a larger 1024-character buffer than the other values.
-			StringBuilder stringBuilder2 = new StringBuilder(1024);
-			GetPrivateProfileString("Message", "Subject", "", stringBuilder2, 1024, m_szINIFile);
-			string text6 = stringBuilder2.ToString();
-			TraceLog("SendMailWithoutUI: Subject: " + text6);
-			GetPrivateProfileString("Message", "Body", "", stringBuilder, 256, m_szINIFile);
-			string text7 = stringBuilder.ToString();
-			TraceLog("SendMailWithoutUI: Main body file name: " + text7);
+			StringBuilder subjectValue = new StringBuilder(1024);
+			GetPrivateProfileString("Message", "Subject", "", subjectValue, 1024, m_szINIFile);
+			string subject = subjectValue.ToString();
+			TraceLog("SendMailWithoutUI: Subject: " + subject);
+			GetPrivateProfileString("Message", "Body", "", value, 256, m_szINIFile);
+			string bodyFile = value.ToString();
+			TraceLog("SendMailWithoutUI: Main body file name: " + bodyFile);
 			// The main body file is decoded with the system ANSI code page. The .TXT attachments
 			// below go through ReadAllText's default UTF-8 detection instead, so the two can
 			// decode the same bytes differently.
-			text += System.IO.File.ReadAllText(text7, Encoding.Default);
-			TraceLog("SendMailWithoutUI: Main body text length: " + text.Length);
+			body += System.IO.File.ReadAllText(bodyFile, Encoding.Default);
+			TraceLog("SendMailWithoutUI: Main body text length: " + body.Length);
 			// Reads the attachment list a second time, this time to pick out the .TXT files. Their
 			// contents are appended in Att_1..Att_n order after the main body.
-			privateProfileInt = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
-			TraceLog("SendMailWithoutUI: Attachments: Count: " + privateProfileInt.ToString());
-			for (int m = 0; m < privateProfileInt; m++)
+			count = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
+			TraceLog("SendMailWithoutUI: Attachments: Count: " + count.ToString());
+			for (int m = 0; m < count; m++)
 			{
-				string text8 = "Att_" + Convert.ToString(m + 1);
-				TraceLog("SendMailWithoutUI: Attachments: Att: " + text8);
-				GetPrivateProfileString("Attachments", text8, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("SendMailWithoutUI: Attachments: " + text8 + ": " + stringBuilder);
-				string text9 = stringBuilder.ToString();
-				TraceLog("SendMailWithoutUI: Attachments: Text file name: " + text9);
-				if (System.IO.File.Exists(text9) && Path.GetExtension(text9).ToUpper() == ".TXT")
+				string key = "Att_" + Convert.ToString(m + 1);
+				TraceLog("SendMailWithoutUI: Attachments: Att: " + key);
+				GetPrivateProfileString("Attachments", key, "", value, 256, m_szINIFile);
+				TraceLog("SendMailWithoutUI: Attachments: " + key + ": " + value);
+				string fileName = value.ToString();
+				TraceLog("SendMailWithoutUI: Attachments: Text file name: " + fileName);
+				if (System.IO.File.Exists(fileName) && Path.GetExtension(fileName).ToUpper() == ".TXT")
 				{
-					text += System.IO.File.ReadAllText(text9);
-					TraceLog("SendMailWithoutUI: Attachments: Text file name Body length: " + text.Length);
+					body += System.IO.File.ReadAllText(fileName);
+					TraceLog("SendMailWithoutUI: Attachments: Text file name Body length: " + body.Length);
 				}
 			}
 			TraceLog("SendMailWithoutUI finished");
-			return SendMail(array, array2, array3, array4, text6, text, m_DefPriority);
+			return SendMail(toRecipients, ccRecipients, bccRecipients, attachments, subject, body, m_DefPriority);
 		}
 
 		/// <summary>
@@ -353,15 +353,13 @@ namespace SendMail
 			TraceLog("SendMail: msg.Body length: " + mailMessage.Body.Length);
 			mailMessage.BodyEncoding = Encoding.UTF8;
 			TraceLog("SendMail: msg.BodyEncoding: " + mailMessage.BodyEncoding);
-			// Overridden four lines down. The HTML flag is actually decided by how the body
-			// starts.
+			// Overridden below. The HTML flag is actually decided by how the body starts.
 			mailMessage.IsBodyHtml = false;
 			mailMessage.Priority = pPriority;
 			TraceLog("SendMail: msg.Priority: " + mailMessage.Priority);
-			string text = pBody.Trim();
 			// Case-sensitive prefix test after trimming, so "<HTML" or a leading DOCTYPE is sent
 			// as plain text.
-			mailMessage.IsBodyHtml = text.StartsWith("<html");
+			mailMessage.IsBodyHtml = pBody.Trim().StartsWith("<html");
 			TraceLog("SendMail: msg.IsBodyHtml: " + mailMessage.IsBodyHtml);
 			for (int l = 0; l < pAtts.Length; l++)
 			{
@@ -384,27 +382,25 @@ namespace SendMail
 			smtpClient.EnableSsl = m_bUseTLS;
 			TraceLog("SendMail: Client.EnableSssl: " + smtpClient.EnableSsl);
 			smtpClient.SendCompleted += client_SendCompleted;
-			// The message itself is the user token, so the completion handler can read the subject
-			// and addresses for its dialog and the audit row.
-			object userToken = mailMessage;
-			ProgressBar progressDlg = m_ProgressDlg;
 			// The progress window is handed the client before the send starts.
-			progressDlg.m_Client = smtpClient;
-			progressDlg.Show();
+			m_ProgressDlg.m_Client = smtpClient;
+			m_ProgressDlg.Show();
 			try
 			{
 				// Returns at once. The result arrives on client_SendCompleted, which closes the
-				// progress window and this form.
-				smtpClient.SendAsync(mailMessage, userToken);
+				// progress window and this form. The message itself is the user token, so the
+				// completion handler can read the subject and addresses for its dialog and the
+				// audit row.
+				smtpClient.SendAsync(mailMessage, mailMessage);
 			}
-			catch (SmtpException ex2)
+			catch (SmtpException ex)
 			{
-				MsgDlg msgDlg2 = new MsgDlg(ex2.Message, "Print2Email", 1, "SendMail Display Not Error dialog 1");
-				msgDlg2.ShowDlg(this);
+				MsgDlg msgDlg = new MsgDlg(ex.Message, "Print2Email", 1, "SendMail Display Not Error dialog 1");
+				msgDlg.ShowDlg(this);
 				m_ProgressDlg.Close();
-				TraceLog("SendMail: ERROR: SMTP error: " + ex2.Message);
+				TraceLog("SendMail: ERROR: SMTP error: " + ex.Message);
 				TraceLog("SendMail return false");
-				writeAuditLog("Error: " + ex2.Message, mailMessage);
+				writeAuditLog("Error: " + ex.Message, mailMessage);
 				mailMessage.Attachments.Dispose();
 				smtpClient.Dispose();
 				return false;
@@ -440,16 +436,16 @@ namespace SendMail
 			{
 				// Shows the subject, the error and up to two levels of inner exception. Missing
 				// levels print as empty lines.
-				string pText2 = string.Format("[{0}] {1}\n{2}\n{3}", subject, e.Error.Message, (e.Error.InnerException != null) ? e.Error.InnerException.Message : "", (e.Error.InnerException != null && e.Error.InnerException.InnerException != null) ? e.Error.InnerException.InnerException.Message : "");
-				MsgDlg msgDlg2 = new MsgDlg(pText2, "Print2Email", 1, "SendMail Display Not Error dialog 1");
-				msgDlg2.ShowDlg(this);
+				string pText = string.Format("[{0}] {1}\n{2}\n{3}", subject, e.Error.Message, (e.Error.InnerException != null) ? e.Error.InnerException.Message : "", (e.Error.InnerException != null && e.Error.InnerException.InnerException != null) ? e.Error.InnerException.InnerException.Message : "");
+				MsgDlg msgDlg = new MsgDlg(pText, "Print2Email", 1, "SendMail Display Not Error dialog 1");
+				msgDlg.ShowDlg(this);
 				writeAuditLog("Error: " + e.Error.Message, mailMessage);
 			}
 			else
 			{
 				// Timed message box, so a successful send needs no click.
-				MsgDlg msgDlg3 = new MsgDlg("Email was sent successfully.", "Print2Email", 0, "SendMail Display Not Finish Sending Dialog", pTimed: true);
-				msgDlg3.ShowDlg(this);
+				MsgDlg msgDlg = new MsgDlg("Email was sent successfully.", "Print2Email", 0, "SendMail Display Not Finish Sending Dialog", pTimed: true);
+				msgDlg.ShowDlg(this);
 				writeAuditLog("Email was sent successfully", mailMessage);
 			}
 			// Releases the attached files (Mono's MailMessage.Dispose leaves them open) and the
@@ -494,12 +490,12 @@ namespace SendMail
 			{
 				m_DefPriority = MailPriority.Low;
 			}
-			StringBuilder stringBuilder = new StringBuilder(256);
-			GetPrivateProfileString("Account", "Login", "", stringBuilder, 256, m_szINIFile);
-			m_szAccountName = stringBuilder.ToString();
+			StringBuilder value = new StringBuilder(256);
+			GetPrivateProfileString("Account", "Login", "", value, 256, m_szINIFile);
+			m_szAccountName = value.ToString();
 			TraceLog("SetSMTPSettings: AccountName: " + m_szAccountName);
-			GetPrivateProfileString("Account", "Password", "", stringBuilder, 256, m_szINIFile);
-			m_szPassword = stringBuilder.ToString();
+			GetPrivateProfileString("Account", "Password", "", value, 256, m_szINIFile);
+			m_szPassword = value.ToString();
 			// Only the length is traced, so the password itself never reaches the debug file.
 			TraceLog("SetSMTPSettings: Password: " + m_szPassword.Length);
 			m_szEmail = m_szEmail.Replace("<<login>>", m_szAccountName);
@@ -514,132 +510,132 @@ namespace SendMail
 		/// </summary>
 		private void Form1_Load(object sender, EventArgs e)
 		{
-			StringBuilder stringBuilder = new StringBuilder(256);
-			int privateProfileInt = GetPrivateProfileInt("Recipients", "TO_Count", 0, m_szINIFile);
+			StringBuilder value = new StringBuilder(256);
+			int count = GetPrivateProfileInt("Recipients", "TO_Count", 0, m_szINIFile);
 			TraceLog("Form load called");
-			TraceLog("Form load: Ini file: Recipients: TO_Count: " + privateProfileInt.ToString());
-			for (int i = 0; i < privateProfileInt; i++)
+			TraceLog("Form load: Ini file: Recipients: TO_Count: " + count.ToString());
+			for (int i = 0; i < count; i++)
 			{
-				string text = "TO_Recipient_" + Convert.ToString(i + 1);
-				TraceLog("Form load: Ini file: Recipients: TO_Recipient: " + text);
-				GetPrivateProfileString("Recipients", text, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("Form load: Ini file: Recipients: " + text + ": " + stringBuilder);
-				if (stringBuilder.Length > 0)
+				string key = "TO_Recipient_" + Convert.ToString(i + 1);
+				TraceLog("Form load: Ini file: Recipients: TO_Recipient: " + key);
+				GetPrivateProfileString("Recipients", key, "", value, 256, m_szINIFile);
+				TraceLog("Form load: Ini file: Recipients: " + key + ": " + value);
+				if (value.Length > 0)
 				{
-					edtTo.Text += stringBuilder.ToString();
+					edtTo.Text += value.ToString();
 					// The separator depends on the index and not on the values found, so a missing
 					// last entry leaves a trailing ';'. The empty piece is skipped when the field
 					// is parsed for sending.
-					if (i < privateProfileInt - 1)
+					if (i < count - 1)
 					{
 						edtTo.Text += ";";
 					}
 					TraceLog("Form load: Ini file: Recipients: To: " + edtTo.Text);
 				}
 			}
-			privateProfileInt = GetPrivateProfileInt("Recipients", "CC_Count", 0, m_szINIFile);
-			TraceLog("Form load: Ini file: Recipients: CC_Count: " + privateProfileInt.ToString());
-			for (int j = 0; j < privateProfileInt; j++)
+			count = GetPrivateProfileInt("Recipients", "CC_Count", 0, m_szINIFile);
+			TraceLog("Form load: Ini file: Recipients: CC_Count: " + count.ToString());
+			for (int j = 0; j < count; j++)
 			{
-				string text2 = "CC_Recipient_" + Convert.ToString(j + 1);
-				TraceLog("Form load: Ini file: Recipients: CC_Recipient: " + text2);
-				GetPrivateProfileString("Recipients", text2, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("Form load: Ini file: Recipients: " + text2 + ": " + stringBuilder);
-				if (stringBuilder.Length > 0)
+				string key = "CC_Recipient_" + Convert.ToString(j + 1);
+				TraceLog("Form load: Ini file: Recipients: CC_Recipient: " + key);
+				GetPrivateProfileString("Recipients", key, "", value, 256, m_szINIFile);
+				TraceLog("Form load: Ini file: Recipients: " + key + ": " + value);
+				if (value.Length > 0)
 				{
-					edtCc.Text += stringBuilder.ToString();
-					if (j < privateProfileInt - 1)
+					edtCc.Text += value.ToString();
+					if (j < count - 1)
 					{
 						edtCc.Text += ";";
 					}
 					TraceLog("Form load: Ini file: Recipients: To: " + edtCc.Text);
 				}
 			}
-			privateProfileInt = GetPrivateProfileInt("Recipients", "BCC_Count", 0, m_szINIFile);
-			TraceLog("Form load: Ini file: Recipients: BCC_Count: " + privateProfileInt.ToString());
-			for (int k = 0; k < privateProfileInt; k++)
+			count = GetPrivateProfileInt("Recipients", "BCC_Count", 0, m_szINIFile);
+			TraceLog("Form load: Ini file: Recipients: BCC_Count: " + count.ToString());
+			for (int k = 0; k < count; k++)
 			{
-				string text3 = "BCC_Recipient_" + Convert.ToString(k + 1);
-				TraceLog("Form load: Ini file: Recipients: BCC_Recipient: " + text3);
-				GetPrivateProfileString("Recipients", text3, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("Form load: Ini file: Recipients: " + text3 + ": " + stringBuilder);
-				if (stringBuilder.Length > 0)
+				string key = "BCC_Recipient_" + Convert.ToString(k + 1);
+				TraceLog("Form load: Ini file: Recipients: BCC_Recipient: " + key);
+				GetPrivateProfileString("Recipients", key, "", value, 256, m_szINIFile);
+				TraceLog("Form load: Ini file: Recipients: " + key + ": " + value);
+				if (value.Length > 0)
 				{
-					edtBcc.Text += stringBuilder.ToString();
-					if (k < privateProfileInt - 1)
+					edtBcc.Text += value.ToString();
+					if (k < count - 1)
 					{
 						edtBcc.Text += ";";
 					}
 					TraceLog("Form load: Ini file: Recipients: Bcc: " + edtBcc.Text);
 				}
 			}
-			privateProfileInt = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
-			TraceLog("Form load: Ini file: Attachments: Count: " + privateProfileInt.ToString());
-			for (int l = 0; l < privateProfileInt; l++)
+			count = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
+			TraceLog("Form load: Ini file: Attachments: Count: " + count.ToString());
+			for (int l = 0; l < count; l++)
 			{
-				string text4 = "Att_" + Convert.ToString(l + 1);
-				TraceLog("Form load: Ini file: Attachments: Att: " + text4);
-				GetPrivateProfileString("Attachments", text4, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("Form load: Ini file: Attachments: " + text4 + ": " + stringBuilder);
+				string key = "Att_" + Convert.ToString(l + 1);
+				TraceLog("Form load: Ini file: Attachments: Att: " + key);
+				GetPrivateProfileString("Attachments", key, "", value, 256, m_szINIFile);
+				TraceLog("Form load: Ini file: Attachments: " + key + ": " + value);
 				// Lists only non-.TXT attachments, since .TXT contents go into the body instead.
-				if (stringBuilder.Length <= 0 || Path.GetExtension(stringBuilder.ToString()).ToUpper() == ".TXT")
+				if (value.Length <= 0 || Path.GetExtension(value.ToString()).ToUpper() == ".TXT")
 				{
 					continue;
 				}
 				// If there is no backslash, LastIndexOf gives -1 and the whole string is shown.
-				int num = stringBuilder.ToString().LastIndexOf("\\");
-				edtImages.Text += stringBuilder.ToString().Substring(num + 1);
+				int lastBackslash = value.ToString().LastIndexOf("\\");
+				edtImages.Text += value.ToString().Substring(lastBackslash + 1);
 				TraceLog("Form load: Ini file: Attachments: Images: " + edtImages.Text);
-				string text5;
+				string fileSize;
 				try
 				{
 					// Size in KB with two decimals. For example, 1536 bytes is shown as " (1.50
 					// KB)". If the file cannot be read, the name is shown with no size.
-					text5 = " (" + ((double)new FileInfo(stringBuilder.ToString()).Length / 1024.0).ToString("F") + " KB)";
-					TraceLog("Form load: Ini file: Attachments: FileSize: " + text5);
+					fileSize = " (" + (new FileInfo(value.ToString()).Length / 1024.0).ToString("F") + " KB)";
+					TraceLog("Form load: Ini file: Attachments: FileSize: " + fileSize);
 				}
 				catch (Exception)
 				{
-					text5 = "";
+					fileSize = "";
 				}
-				edtImages.Text += text5;
-				if (l < privateProfileInt - 1)
+				edtImages.Text += fileSize;
+				if (l < count - 1)
 				{
 					edtImages.Text += ";";
 				}
 			}
-			StringBuilder stringBuilder2 = new StringBuilder(1024);
-			GetPrivateProfileString("Message", "Subject", "", stringBuilder2, 1024, m_szINIFile);
-			string text6 = stringBuilder2.ToString();
-			if (text6.Length > 0)
+			StringBuilder subjectValue = new StringBuilder(1024);
+			GetPrivateProfileString("Message", "Subject", "", subjectValue, 1024, m_szINIFile);
+			string subject = subjectValue.ToString();
+			if (subject.Length > 0)
 			{
-				edtSubject.Text = text6;
-				TraceLog("Form load: Ini file: : Subject" + text6);
+				edtSubject.Text = subject;
+				TraceLog("Form load: Ini file: : Subject" + subject);
 				// The window title follows the subject. edtSubject_Leave keeps the two in step
 				// afterwards.
 				base.Text = edtSubject.Text + " - Message";
 			}
-			GetPrivateProfileString("Message", "Body", "", stringBuilder, 256, m_szINIFile);
-			string text7 = stringBuilder.ToString();
-			TraceLog("Form load: Ini file: : Main body file name: " + text7);
+			GetPrivateProfileString("Message", "Body", "", value, 256, m_szINIFile);
+			string bodyFile = value.ToString();
+			TraceLog("Form load: Ini file: : Main body file name: " + bodyFile);
 			// Same ANSI decoding as the no-UI path, so both paths build identical body text.
-			edtBody.Text = System.IO.File.ReadAllText(text7, Encoding.Default);
+			edtBody.Text = System.IO.File.ReadAllText(bodyFile, Encoding.Default);
 			TraceLog("Form load: Ini file: : Main body text length: " + edtBody.Text.Length);
-			privateProfileInt = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
-			TraceLog("Form load: Ini file: : Attachments: Count: " + privateProfileInt.ToString());
-			for (int m = 0; m < privateProfileInt; m++)
+			count = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
+			TraceLog("Form load: Ini file: : Attachments: Count: " + count.ToString());
+			for (int m = 0; m < count; m++)
 			{
-				string text8 = "Att_" + Convert.ToString(m + 1);
-				TraceLog("Form load: Ini file: Attachments: Att: " + text8);
-				GetPrivateProfileString("Attachments", text8, "", stringBuilder, 256, m_szINIFile);
-				TraceLog("Form load: Ini file: Attachments: " + text8 + ": " + stringBuilder);
-				string text9 = stringBuilder.ToString();
-				TraceLog("Form load: Ini file: Attachments: Text file name: " + text9);
-				if (System.IO.File.Exists(text9) && Path.GetExtension(text9).ToUpper() == ".TXT")
+				string key = "Att_" + Convert.ToString(m + 1);
+				TraceLog("Form load: Ini file: Attachments: Att: " + key);
+				GetPrivateProfileString("Attachments", key, "", value, 256, m_szINIFile);
+				TraceLog("Form load: Ini file: Attachments: " + key + ": " + value);
+				string fileName = value.ToString();
+				TraceLog("Form load: Ini file: Attachments: Text file name: " + fileName);
+				if (System.IO.File.Exists(fileName) && Path.GetExtension(fileName).ToUpper() == ".TXT")
 				{
-					string text10 = System.IO.File.ReadAllText(text9);
-					TraceLog("Form load: Ini file: Attachments: Text file name input: " + text10);
-					edtBody.Text += text10;
+					string fileText = System.IO.File.ReadAllText(fileName);
+					TraceLog("Form load: Ini file: Attachments: Text file name input: " + fileText);
+					edtBody.Text += fileText;
 					TraceLog("Form load: Ini file: Attachments: Text file name Body: " + edtBody.Text);
 				}
 			}
@@ -685,22 +681,19 @@ namespace SendMail
 		{
 			try
 			{
-				StringBuilder stringBuilder = new StringBuilder(256);
-				GetPrivateProfileString("Logging", "Log file name", "", stringBuilder, 256, m_szINIFile);
-				string text = stringBuilder.ToString();
-				if (text != "")
+				StringBuilder value = new StringBuilder(256);
+				GetPrivateProfileString("Logging", "Log file name", "", value, 256, m_szINIFile);
+				string logFile = value.ToString();
+				if (logFile != "")
 				{
-					string text2 = to;
-					string text3 = cc;
-					string text4 = bcc;
-					string text5 = DateTime.Now.ToString("MM/dd/yy HH:mm:ss") + "," + quoteCSV(status) + "," + quoteCSV(Environment.UserName) + "," + quoteCSV(text2) + "," + quoteCSV(text3) + "," + quoteCSV(text4) + Environment.NewLine;
-					if (!System.IO.File.Exists(text))
+					string row = DateTime.Now.ToString("MM/dd/yy HH:mm:ss") + "," + quoteCSV(status) + "," + quoteCSV(Environment.UserName) + "," + quoteCSV(to) + "," + quoteCSV(cc) + "," + quoteCSV(bcc) + Environment.NewLine;
+					if (!System.IO.File.Exists(logFile))
 					{
-						System.IO.File.WriteAllText(text, text5);
+						System.IO.File.WriteAllText(logFile, row);
 					}
 					else
 					{
-						System.IO.File.AppendAllText(text, text5);
+						System.IO.File.AppendAllText(logFile, row);
 					}
 				}
 				// Set even when no log file is configured. A write that throws leaves it false, so
@@ -718,16 +711,16 @@ namespace SendMail
 		/// </summary>
 		public void writeAuditLog(string status, MailMessage msg)
 		{
-			string text = "";
-			string text2 = "";
-			string text3 = "";
+			string to = "";
+			string cc = "";
+			string bcc = "";
 			if (msg != null)
 			{
-				text = msg.To.ToString();
-				text2 = msg.CC.ToString();
-				text3 = msg.Bcc.ToString();
+				to = msg.To.ToString();
+				cc = msg.CC.ToString();
+				bcc = msg.Bcc.ToString();
 			}
-			writeAuditLog(status, text, text2, text3);
+			writeAuditLog(status, to, cc, bcc);
 		}
 
 		private void edtSubject_Leave(object sender, EventArgs e)
@@ -966,127 +959,124 @@ namespace SendMail
 				edtTo.Focus();
 				return;
 			}
-			int num = 0;
-			string[] a = new string[0];
-			int num2;
+			int start = 0;
+			string[] to = new string[0];
+			int toSeparator;
 			// Splits on ';'. The do-while runs at least once, so text with no ';' is taken whole.
 			// Empty pieces, such as those from ";;" or a trailing ';', are skipped.
 			do
 			{
-				num2 = edtTo.Text.IndexOf(";", num);
-				string text;
-				if (num2 == -1)
+				toSeparator = edtTo.Text.IndexOf(";", start);
+				string address;
+				if (toSeparator == -1)
 				{
-					text = edtTo.Text.Substring(num);
+					address = edtTo.Text.Substring(start);
 				}
 				else
 				{
-					text = edtTo.Text.Substring(num, num2 - num);
-					num = num2 + 1;
+					address = edtTo.Text.Substring(start, toSeparator - start);
+					start = toSeparator + 1;
 				}
-				if (text.Length <= 0)
+				if (address.Length <= 0)
 				{
 					continue;
 				}
 				// The only format check is that the piece contains both '.' and '@'.
-				if (text.IndexOf(".") == -1 || text.IndexOf("@") == -1)
+				if (address.IndexOf(".") == -1 || address.IndexOf("@") == -1)
 				{
-					string text2 = $"The format of [{text}] is invalid.";
-					MessageBox.Show(text2, "Print2Email", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show($"The format of [{address}] is invalid.", "Print2Email", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					edtTo.Focus();
 					return;
 				}
-				string[] array = (string[])CreateNewArray(a, a.Length + 1);
-				a.CopyTo(array, 0);
-				array[array.Length - 1] = text;
-				a = array;
+				string[] grown = (string[])CreateNewArray(to, to.Length + 1);
+				to.CopyTo(grown, 0);
+				grown[grown.Length - 1] = address;
+				to = grown;
 			}
-			while (num2 != -1);
-			num = 0;
-			string[] a2 = new string[0];
-			int num3;
+			while (toSeparator != -1);
+			start = 0;
+			string[] cc = new string[0];
+			int ccSeparator;
 			do
 			{
-				num3 = edtCc.Text.IndexOf(";", num);
-				string text3;
-				if (num3 == -1)
+				ccSeparator = edtCc.Text.IndexOf(";", start);
+				string address;
+				if (ccSeparator == -1)
 				{
-					text3 = edtCc.Text.Substring(num);
+					address = edtCc.Text.Substring(start);
 				}
 				else
 				{
-					text3 = edtCc.Text.Substring(num, num3 - num);
-					num = num3 + 1;
+					address = edtCc.Text.Substring(start, ccSeparator - start);
+					start = ccSeparator + 1;
 				}
-				if (text3.Length <= 0)
+				if (address.Length <= 0)
 				{
 					continue;
 				}
-				if (text3.IndexOf(".") == -1 || text3.IndexOf("@") == -1)
+				if (address.IndexOf(".") == -1 || address.IndexOf("@") == -1)
 				{
-					string text4 = $"The format of [{text3}] is invalid.";
-					MessageBox.Show(text4, "Print2Email", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show($"The format of [{address}] is invalid.", "Print2Email", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					edtCc.Focus();
 					return;
 				}
-				string[] array2 = (string[])CreateNewArray(a2, a2.Length + 1);
-				a2.CopyTo(array2, 0);
-				array2[array2.Length - 1] = text3;
-				a2 = array2;
+				string[] grown = (string[])CreateNewArray(cc, cc.Length + 1);
+				cc.CopyTo(grown, 0);
+				grown[grown.Length - 1] = address;
+				cc = grown;
 			}
-			while (num3 != -1);
-			num = 0;
-			string[] a3 = new string[0];
-			int num4;
+			while (ccSeparator != -1);
+			start = 0;
+			string[] bcc = new string[0];
+			int bccSeparator;
 			do
 			{
-				num4 = edtBcc.Text.IndexOf(";", num);
-				string text5;
-				if (num4 == -1)
+				bccSeparator = edtBcc.Text.IndexOf(";", start);
+				string address;
+				if (bccSeparator == -1)
 				{
-					text5 = edtBcc.Text.Substring(num);
+					address = edtBcc.Text.Substring(start);
 				}
 				else
 				{
-					text5 = edtBcc.Text.Substring(num, num4 - num);
-					num = num4 + 1;
+					address = edtBcc.Text.Substring(start, bccSeparator - start);
+					start = bccSeparator + 1;
 				}
-				if (text5.Length <= 0)
+				if (address.Length <= 0)
 				{
 					continue;
 				}
-				if (text5.IndexOf(".") == -1 || text5.IndexOf("@") == -1)
+				if (address.IndexOf(".") == -1 || address.IndexOf("@") == -1)
 				{
-					string text6 = $"The format of [{text5}] is invalid.";
-					MessageBox.Show(text6, "Print2Email", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBox.Show($"The format of [{address}] is invalid.", "Print2Email", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					edtBcc.Focus();
 					return;
 				}
-				string[] array3 = (string[])CreateNewArray(a3, a3.Length + 1);
-				a3.CopyTo(array3, 0);
-				array3[array3.Length - 1] = text5;
-				a3 = array3;
+				string[] grown = (string[])CreateNewArray(bcc, bcc.Length + 1);
+				bcc.CopyTo(grown, 0);
+				grown[grown.Length - 1] = address;
+				bcc = grown;
 			}
-			while (num4 != -1);
+			while (bccSeparator != -1);
 			// Index 0 gives Low and 1 gives Normal. Anything else, including -1 when nothing is
 			// selected, gives High.
-			MailPriority pPriority = ((toolPriority.SelectedIndex == 0) ? MailPriority.Low : ((toolPriority.SelectedIndex != 1) ? MailPriority.High : MailPriority.Normal));
-			int privateProfileInt = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
-			StringBuilder stringBuilder = new StringBuilder(256);
-			string[] array4 = new string[privateProfileInt];
-			for (int i = 0; i < privateProfileInt; i++)
+			MailPriority priority = ((toolPriority.SelectedIndex == 0) ? MailPriority.Low : ((toolPriority.SelectedIndex != 1) ? MailPriority.High : MailPriority.Normal));
+			int count = GetPrivateProfileInt("Attachments", "Count", 0, m_szINIFile);
+			StringBuilder value = new StringBuilder(256);
+			string[] attachments = new string[count];
+			for (int i = 0; i < count; i++)
 			{
-				string text7 = "Att_" + Convert.ToString(i + 1);
-				GetPrivateProfileString("Attachments", text7, "", stringBuilder, 256, m_szINIFile);
-				if (stringBuilder.Length > 0 && Path.GetExtension(stringBuilder.ToString()).ToUpper() != ".TXT")
+				string key = "Att_" + Convert.ToString(i + 1);
+				GetPrivateProfileString("Attachments", key, "", value, 256, m_szINIFile);
+				if (value.Length > 0 && Path.GetExtension(value.ToString()).ToUpper() != ".TXT")
 				{
-					array4.SetValue(stringBuilder.ToString(), i);
+					attachments[i] = value.ToString();
 				}
 			}
 			// Disabled so the user cannot send twice while the send runs. The completion handler
 			// closes the form, and an immediate failure closes it here.
 			base.Enabled = false;
-			if (!SendMail(a, a2, a3, array4, edtSubject.Text, edtBody.Text, pPriority))
+			if (!SendMail(to, cc, bcc, attachments, edtSubject.Text, edtBody.Text, priority))
 			{
 				Close();
 			}
