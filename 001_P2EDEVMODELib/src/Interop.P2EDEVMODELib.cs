@@ -27,29 +27,12 @@ namespace P2EDEVMODELib {
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCPOut;
-            System.Guid tmp;
-            tmp = new System.Guid(new byte[16] { 
-                    121, 
-                    192, 
-                    144, 
-                    73, 
-                    119, 
-                    206, 
-                    79, 
-                    66, 
-                    145, 
-                    217, 
-                    214, 
-                    243, 
-                    126, 
-                    164, 
-                    47, 
-                    250 });
+            System.Guid iid = typeof(_DP2EDEVMODEEvents).GUID;
             pCPOut = null;
             // FindConnectionPoint takes the interface GUID by ref, so the value must sit in a
             // local rather than be passed inline.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCPOut);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCPOut));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCPOut);
+            this.m_ConnectionPoint = pCPOut;
             // Init leaves the sink list empty; nothing is attached to the connection point until a
             // listener is added.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
