@@ -76,9 +76,9 @@ namespace SendMail
             // failed send; if it is absent, nothing is signalled.
             try
             {
-                EventWaitHandle halEvent = EventWaitHandle.OpenExisting("Local\\Print2EmailSendMAILEVENTSDFJKHRHFDKGSFSDFLKJH");
-                halEvent.Set();
-                halEvent.Close();
+                EventWaitHandle sendMailEvent = EventWaitHandle.OpenExisting("Local\\Print2EmailSendMAILEVENTSDFJKHRHFDKGSFSDFLKJH");
+                sendMailEvent.Set();
+                sendMailEvent.Close();
             }
             catch
             {
