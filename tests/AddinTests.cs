@@ -55,7 +55,7 @@ public class AddinTests
     [InlineData("word")]
     [InlineData("excel")]
     [InlineData("powerpoint")]
-    public void A1_ConnectMakesOneToolbarWithThreeButtons_AndReusesIt(string host)
+    public void ConnectMakesOneToolbarWithThreeButtons_AndReusesIt(string host)
     {
         OfficeApplication application = Host(host);
         Connected(application);
@@ -71,7 +71,7 @@ public class AddinTests
     }
 
     [Fact]
-    public void A2_WithoutLicenceEveryButtonOnlyAsksForRegistration()
+    public void WithoutLicenceEveryButtonOnlyAsksForRegistration()
     {
         Word.Application word = (Word.Application)Host("word");
         Connected(word);
@@ -83,7 +83,7 @@ public class AddinTests
     }
 
     [Fact]
-    public void A3_DriverNameFindsTheProductsPrinter()
+    public void DriverNameFindsTheProductsPrinter()
     {
         Assert.Contains("Print2Email", Connect.WinSpoolPrinterInfo.GetPrinterDriverName("Print2Email"));
         Assert.DoesNotContain("Print2Email", Connect.WinSpoolPrinterInfo.GetPrinterDriverName("OtherPrinter"));
@@ -92,7 +92,7 @@ public class AddinTests
     }
 
     [Fact]
-    public void A3_PrintsOnTheProductsPrinter_AndPutsThePreviousPrinterBack()
+    public void PrintsOnTheProductsPrinter_AndPutsThePreviousPrinterBack()
     {
         Word.Application word = (Word.Application)Host("word");
         Ui.Call(Connected(word), "PrintWordDocument");
@@ -127,7 +127,7 @@ public class AddinTests
     }
 
     [Fact]
-    public void A4_PrinterSettingsAreShownChangedAndKeptForTheNextLoad()
+    public void PrinterSettingsAreShownChangedAndKeptForTheNextLoad()
     {
         Connect addin = Connected(Host("excel"));
         string printer = (string)Ui.Call(addin, "GetP2EPrinterName");
@@ -169,7 +169,7 @@ public class AddinTests
     }
 
     [Fact]
-    public void A4_FormatsAreSortedWithoutEmf_AndEachOffersItsOwnDepths()
+    public void FormatsAreSortedWithoutEmf_AndEachOffersItsOwnDepths()
     {
         string[] formats = null, saved = null, jpeg = null, group4 = null;
         string savedDepth = null, gifDepth = null;
@@ -203,7 +203,7 @@ public class AddinTests
     [DllImport("libc")] static extern int close(int fd);
 
     [Fact]
-    public void A5_StartRunsTheMainProgramFromTheInstallFolder_OrSaysItIsMissing()
+    public void StartRunsTheMainProgramFromTheInstallFolder_OrSaysItIsMissing()
     {
         Connect addin = new Connect();
         string output = Path.GetTempFileName();

@@ -4,7 +4,7 @@ using Xunit;
 public class DevmodeTests
 {
     [Fact]
-    public void L1_SavedSettingsAreLoadedAgain_UnknownPrinterHasNone()
+    public void SavedSettingsAreLoadedAgain_UnknownPrinterHasNone()
     {
         P2EDEVMODE devmode = new P2EDEVMODE();
         int handle = devmode.LoadBlackIceDEVMODE("OtherPrinter");

@@ -121,7 +121,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S1_StartedByHandItRefusesAndEnds()
+    public void StartedByHandItRefusesAndEnds()
     {
         // Handles that an earlier run left open keep the main program's mutex alive.
         GC.Collect();
@@ -132,7 +132,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S2_WithoutItsSmtpSettingsItWritesTheErrorRowAndOpensNoWindow()
+    public void WithoutItsSmtpSettingsItWritesTheErrorRowAndOpensNoWindow()
     {
         bool opened = false;
         Assert.False(Run(Ini("Missing"), form => opened = true));
@@ -141,7 +141,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S3_TheWindowIsFilledFromTheIniFile()
+    public void TheWindowIsFilledFromTheIniFile()
     {
         Form window = null;
         string[] fields = null;
@@ -158,7 +158,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S4_SendDeliversTheMessage_TheWindowClosesAndTheEventIsSignalled()
+    public void SendDeliversTheMessage_TheWindowClosesAndTheEventIsSignalled()
     {
         bool timedDialogShown = false;
         Assert.True(Run(Ini(), form =>
@@ -184,7 +184,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S4_AnEmptyOrMalformedAddressIsRefusedAndTheWindowStaysOpen()
+    public void AnEmptyOrMalformedAddressIsRefusedAndTheWindowStaysOpen()
     {
         bool[] open = new bool[2];
         Run(Ini(), form =>
@@ -204,7 +204,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S5_WithTheAddressBookSettingItSendsWithoutAWindow()
+    public void WithTheAddressBookSettingItSendsWithoutAWindow()
     {
         Set("", "AddressBook settings SMTP", 1);
         // Nothing is clicked. The window is made minimized and left out of the taskbar (with no
@@ -217,7 +217,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S6_CancelDuringASendWritesOneCanceledRow()
+    public void CancelDuringASendWritesOneCanceledRow()
     {
         // A server that answers only once Cancel has been pressed keeps the send open until then.
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
@@ -262,7 +262,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S7_ExitWithoutSendingWritesCanceled()
+    public void ExitWithoutSendingWritesCanceled()
     {
         Assert.True(Run(Ini(), form => Click(form, "btnExit")));
         Assert.StartsWith("\"Canceled\"", Assert.Single(Audit()));
@@ -270,7 +270,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S8_PriorityMenuAndComboStayInStep_AboutOpensAndCloses()
+    public void PriorityMenuAndComboStayInStep_AboutOpensAndCloses()
     {
         bool[] checks = null;
         int fromMenu = -1;
@@ -299,7 +299,7 @@ public class SendMailTests : IClassFixture<SmtpServer>
     }
 
     [Fact]
-    public void S9_MessageDialogsShowTheirImageAndTextAndObeyDoNotShowAgain()
+    public void MessageDialogsShowTheirImageAndTextAndObeyDoNotShowAgain()
     {
         Set("", "Test dialog", 0);
         Form owner = new Form();
