@@ -73,6 +73,8 @@ public class AddinTests
     [Fact]
     public void WithoutLicenceEveryButtonOnlyAsksForRegistration()
     {
+        // The printer settings test writes this value too: start without it, whatever ran before.
+        Registry.CurrentUser.CreateSubKey(@"Software\Print2Email").DeleteValue("Email Type", false);
         Word.Application word = (Word.Application)Host("word");
         Connected(word);
         Ui.Run(() => { foreach (CommandBarButton button in word.CommandBars[0].Controls) button.Execute(); });
